@@ -40,6 +40,13 @@ namespace RenteRex.Launcher
         public List<ManifestFile> files { get; set; }
     }
 
+    internal sealed class ManifestFile
+    {
+        public string path { get; set; }
+        public long size { get; set; }
+        public string sha256 { get; set; }
+    }
+
     internal sealed class FetchedManifest
     {
         public PatchManifest manifest { get; set; }
